@@ -1,0 +1,8 @@
+namespace LorlaVio.Models.ContextGeneral;
+
+public partial class FkAuthUserDepartment
+{
+    public int UserId { get; set; }
+
+    public int DepartmentId { get; set; }
+}
