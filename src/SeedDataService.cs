@@ -601,7 +601,7 @@ namespace LorlaVio
                 new LeaveManagementContagiousDisease()
                 {
                     Id = 32,
-                    Name = "Tuberculoza (toate formele ?i localizarile)"
+                    Name = "Tuberculoza (toate formele si localizarile)"
                 },
                 new LeaveManagementContagiousDisease()
                 {
@@ -749,7 +749,7 @@ namespace LorlaVio
                 new() { Id = 46, Code = "_N", Name = "Neasigurat" }
             };
 
-            // All 44 funds go in one save, so either all of them are written or, if the save
+            // All 43 funds go in one save, so either all of them are written or, if the save
             // fails, none are, and the table stays empty for the next run to retry.
             await _dbContext.LeaveManagementHealthInsuranceFunds.AddRangeAsync(healthInsuranceFunds);
             await _dbContext.Instance.SaveChangesAsync();
