@@ -1,8 +1,6 @@
-using LorlaVio.DI;
 using LorlaVio.Models;
 using LorlaVio.Models.ContextGeneral;
 using Microsoft.EntityFrameworkCore;
-using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace LorlaVio.Tests;
@@ -12,24 +10,17 @@ public class DependencyInjectionTests
     private const string EnvironmentConnection = "Host=127.0.0.1;Database=from_environment;Username=postgres";
     private const string SectionConnection = "Host=127.0.0.1;Database=from_section;Username=postgres";
 
-    private static ServiceProvider Register(Dictionary<string, string> settings)
-    {
-        var services = new ServiceCollection();
-        services.AddDependency(new ConfigurationBuilder().AddInMemoryCollection(settings).Build());
-        return services.BuildServiceProvider();
-    }
-
     private static string ResolvedConnectionString(ServiceProvider provider)
     {
         using var scope = provider.CreateScope();
-        var context = Assert.IsType<PELVAVIOLeaveManagementPGSQLContext>(scope.ServiceProvider.GetRequiredService<IApplicationDbContext>());
+        var context = Assert.IsType<PELVAVIOLeaveManagementPGSQLContext>(scope.Context());
         return context.Database.GetConnectionString();
     }
 
     [Fact]
     public void EnvironmentKeysRegisterTheScopedPostgresContext()
     {
-        using var provider = Register(new()
+        using var provider = TestDatabase.Register(new()
         {
             ["DB_PROVIDER_TNTLEAVEMANAGEMENT"] = "postgres",
             ["DB_PGSQL_TNTLEAVEMANAGEMENT_CONNECTION_STRING"] = EnvironmentConnection,
@@ -46,7 +37,7 @@ public class DependencyInjectionTests
     [Fact]
     public void BlankEnvironmentKeysFallThroughToTheAppSettingsSection()
     {
-        using var provider = Register(new()
+        using var provider = TestDatabase.Register(new()
         {
             ["DB_PROVIDER_TNTLEAVEMANAGEMENT"] = "  ",
             ["DB_PGSQL_TNTLEAVEMANAGEMENT_CONNECTION_STRING"] = "",
@@ -60,7 +51,7 @@ public class DependencyInjectionTests
     [Fact]
     public void NonBlankEnvironmentKeysWinOverTheAppSettingsSection()
     {
-        using var provider = Register(new()
+        using var provider = TestDatabase.Register(new()
         {
             ["DB_PROVIDER_TNTLEAVEMANAGEMENT"] = "postgres",
             ["DB_PGSQL_TNTLEAVEMANAGEMENT_CONNECTION_STRING"] = EnvironmentConnection,
@@ -76,7 +67,7 @@ public class DependencyInjectionTests
     [InlineData(null)]
     public void AnyProviderButExactlyPostgresRegistersNothing(string provider)
     {
-        using var services = Register(new()
+        using var services = TestDatabase.Register(new()
         {
             ["AppSettings:LeaveManagementDatabaseProvider"] = provider,
             ["AppSettings:ConnectionStringPELVAVIOLeaveManagementPG"] = SectionConnection,

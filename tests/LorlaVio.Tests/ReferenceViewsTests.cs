@@ -10,7 +10,8 @@ public class ReferenceViewsTests
     {
         using var provider = TestDatabase.Create("reference_views");
         using var scope = provider.CreateScope();
-        var database = scope.Context().Instance.Database;
+        var context = scope.Context();
+        var database = context.Instance.Database;
         database.ExecuteSqlRaw(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "views.sql")));
         var (clientName, clientDescription) = ("Client SRL", "Client de test");
         var (code, flagUrl, isoCode, isoName, nativeName) = ("ro", "flags/ro.png", "ro-RO", "Romanian", "Romana");
@@ -22,7 +23,6 @@ public class ReferenceViewsTests
             """);
         database.ExecuteSql($"INSERT INTO fk_auth_user_departments (\"UserId\", \"DepartmentId\") VALUES ({userId}, {departmentId})");
 
-        var context = scope.Context();
         var client = Assert.Single(context.ClientsViews);
         Assert.Equal((clientName, clientDescription), (client.Name, client.Description));
         var language = Assert.Single(context.LanguagesViews);

@@ -20,23 +20,27 @@ internal static class TestDatabase
             throw new InvalidOperationException("No database is configured: run the tests through ./with-postgres.sh.");
         }
 
-        var connectionString = new NpgsqlConnectionStringBuilder(configured) { Database = name }.ConnectionString;
-        var configuration = new ConfigurationBuilder()
-            .AddInMemoryCollection(new Dictionary<string, string>
-            {
-                ["DB_PROVIDER_TNTLEAVEMANAGEMENT"] = "postgres",
-                ["DB_PGSQL_TNTLEAVEMANAGEMENT_CONNECTION_STRING"] = connectionString,
-            })
-            .Build();
-        var services = new ServiceCollection();
-        services.AddDependency(configuration);
-        var provider = services.BuildServiceProvider();
+        var provider = Register(new()
+        {
+            ["DB_PROVIDER_TNTLEAVEMANAGEMENT"] = "postgres",
+            ["DB_PGSQL_TNTLEAVEMANAGEMENT_CONNECTION_STRING"] = new NpgsqlConnectionStringBuilder(configured) { Database = name }.ConnectionString,
+        });
 
         using var scope = provider.CreateScope();
         var database = scope.Context().Instance.Database;
         database.EnsureDeleted();
         database.EnsureCreated();
         return provider;
+    }
+
+    /// <summary>
+    /// Registers the context through AddDependency from the given settings, as a host does.
+    /// </summary>
+    public static ServiceProvider Register(Dictionary<string, string> settings)
+    {
+        var services = new ServiceCollection();
+        services.AddDependency(new ConfigurationBuilder().AddInMemoryCollection(settings).Build());
+        return services.BuildServiceProvider();
     }
 
     public static IApplicationDbContext Context(this IServiceScope scope) =>
